@@ -1,22 +1,61 @@
 using System.Net;
-using System.Net.Sockets;
+using System.Web.Services.Protocols;
 using Xunit;
 
 namespace MWStub.Tests
 {
-    public class ErrorTests
+    public class ErrorTests : MiddlewareTests
     {
+        public ErrorTests(ServerFixture server) : base(server)
+        {
+        }
+
         [Fact]
         public void CallToAnAbsentServerRaisesWebException()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var absent = new GalberaMW("http://localhost:" + ServerFixture.FreePort());
 
-            var client = new GalberaMW("http://localhost:" + port);
+            Assert.Throws<WebException>(() => absent.GALBERAGetVCIType());
+        }
 
-            Assert.Throws<WebException>(() => client.GALBERAGetVCIType());
+        [Fact]
+        public void ServerFaultRaisesSoapException()
+        {
+            OpenEcu();
+
+            var fault = Assert.Throws<SoapException>(() => client.GALBERAHexa(Family, Variant, "ZZ"));
+            Assert.Equal("Server", fault.Code.Name);
+            Assert.NotEmpty(fault.Message);
+        }
+
+        [Fact]
+        public void VehicleAndEcuMustBeOpen()
+        {
+            Assert.NotEqual(0, client.GALBERAOpenVehicle("OTHER-CAR", 0).galberaResult);
+            OpenEcu();
+            Assert.Equal(0, client.GALBERACloseVehicle().galberaResult);
+            Assert.NotEqual(0, client.GALBERAOpenECU(Family, Variant).galberaResult);
+
+            Assert.Equal(0, client.GALBERAOpenVehicle("GX-SEDAN", 0).galberaResult);
+            var dtcs = client.GALBERAReadDTC(Family, Variant);
+            Assert.NotEqual(0, dtcs.galberaResult);
+            Assert.Equal("ECU ECM/ECM_GX_V5 is not open", dtcs.desc);
+            Assert.NotEqual(0, client.GALBERAHexa(Family, Variant, "1001").galberaResult);
+        }
+
+        [Fact]
+        public void LocksAndTransactionsAreNotTakenTwice()
+        {
+            OpenEcu();
+            Assert.Equal(0, client.GlobalLock(Family, Variant, false).galberaResult);
+            Assert.NotEqual(0, client.GlobalLock(Family, Variant, true).galberaResult);
+            Assert.Equal(0, client.GlobalUnlock(Family, Variant, false).galberaResult);
+            Assert.NotEqual(0, client.GlobalUnlock(Family, Variant, false).galberaResult);
+
+            Assert.Equal(0, client.SAICECUBeginTransaction(Family, Variant).galberaResult);
+            Assert.NotEqual(0, client.SAICECUBeginTransaction(Family, Variant).galberaResult);
+            Assert.Equal(0, client.SAICECUEndTransaction(Family, Variant).galberaResult);
+            Assert.NotEqual(0, client.EndTransaction(Family, Variant, false).galberaResult);
         }
     }
 }

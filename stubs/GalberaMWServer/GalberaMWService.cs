@@ -364,40 +364,33 @@ namespace GalberaMWServer
             return Result(0, "transaction ended on " + variant);
         }
 
-        public GALBERAResult GlobalLock(string family, string variant, bool superviseur)
+        GALBERAResult Hold(ref bool held, bool take, string family, string variant, string what)
         {
-            var error = NotOpen(family, variant, out var ecu) ?? (globalLock ? "the global lock is already held" : null);
+            var error = NotOpen(family, variant, out var ecu) ?? (held == take ? what + (take ? " is already held" : " is not held") : null);
             if (error != null)
                 return Result(Failed, error);
-            globalLock = true;
-            return Result(0, "global lock taken by " + variant);
+            held = take;
+            return Result(0, what + (take ? " taken by " : " released by ") + variant);
+        }
+
+        public GALBERAResult GlobalLock(string family, string variant, bool superviseur)
+        {
+            return Hold(ref globalLock, true, family, variant, "the global lock");
         }
 
         public GALBERAResult GlobalUnlock(string family, string variant, bool superviseur)
         {
-            var error = NotOpen(family, variant, out var ecu) ?? (globalLock ? null : "the global lock is not held");
-            if (error != null)
-                return Result(Failed, error);
-            globalLock = false;
-            return Result(0, "global lock released by " + variant);
+            return Hold(ref globalLock, false, family, variant, "the global lock");
         }
 
         public GALBERAResult BeginTransaction(string family, string variant, bool superviseur)
         {
-            var error = NotOpen(family, variant, out var ecu) ?? (transaction ? "a transaction is already open" : null);
-            if (error != null)
-                return Result(Failed, error);
-            transaction = true;
-            return Result(0, "transaction begun by " + variant);
+            return Hold(ref transaction, true, family, variant, "the transaction");
         }
 
         public GALBERAResult EndTransaction(string family, string variant, bool superviseur)
         {
-            var error = NotOpen(family, variant, out var ecu) ?? (transaction ? null : "no transaction open");
-            if (error != null)
-                return Result(Failed, error);
-            transaction = false;
-            return Result(0, "transaction ended by " + variant);
+            return Hold(ref transaction, false, family, variant, "the transaction");
         }
 
         public GALBERAResult SAICDSECUDownload(string family, string variant, string files)

@@ -152,6 +152,7 @@ namespace GalberaMWServer
                     writer.WriteStartElement("soap", "Fault", SoapNs);
                     writer.WriteElementString("faultcode", "soap:Server");
                     writer.WriteElementString("faultstring", fault);
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 }
                 writer.WriteEndDocument();
