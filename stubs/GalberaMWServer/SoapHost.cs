@@ -92,7 +92,7 @@ namespace GalberaMWServer
                 {
                     return;
                 }
-                Answer(context);
+                ThreadPool.QueueUserWorkItem(state => Answer(context));
             }
         }
 
@@ -119,7 +119,9 @@ namespace GalberaMWServer
                     if (parameters[i].IsOut)
                         args.Insert(i, null);
                 var call = args.ToArray();
-                var result = operation.Method.Invoke(service, call);
+                object result;
+                lock (service)
+                    result = operation.Method.Invoke(service, call);
                 var outs = parameters.Where(p => p.IsOut).Select(p => call[p.Position]);
                 values = (operation.Method.ReturnType == typeof(void) ? outs : new[] { result }.Concat(outs)).ToArray();
             }
