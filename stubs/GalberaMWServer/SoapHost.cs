@@ -106,9 +106,6 @@ namespace GalberaMWServer
                 var reader = XmlReader.Create(context.Request.InputStream);
                 reader.MoveToContent();
                 reader.ReadStartElement("Envelope", SoapNs);
-                reader.MoveToContent();
-                if (reader.LocalName == "Header")
-                    reader.Skip();
                 reader.ReadStartElement("Body", SoapNs);
                 reader.MoveToContent();
                 if (!operations.TryGetValue(reader.LocalName, out operation))
