@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Web.Services.Protocols;
+using GalberaMWServer;
 using Xunit;
 
 namespace MWStub.Tests
@@ -16,6 +19,20 @@ namespace MWStub.Tests
             var absent = new GalberaMW("http://localhost:" + ServerFixture.FreePort());
 
             Assert.Throws<WebException>(() => absent.GALBERAGetVCIType());
+        }
+
+        [Fact]
+        public void StandInStopsCleanly()
+        {
+            var host = new SoapHost("http://localhost:" + ServerFixture.FreePort() + "/", new GalberaMWService());
+            host.Start();
+            var errors = new List<object>();
+            UnhandledExceptionEventHandler unhandled = (sender, e) => errors.Add(e.ExceptionObject);
+            AppDomain.CurrentDomain.UnhandledException += unhandled;
+            host.Stop();
+            AppDomain.CurrentDomain.UnhandledException -= unhandled;
+
+            Assert.Empty(errors);
         }
 
         [Fact]

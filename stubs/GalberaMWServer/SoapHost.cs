@@ -75,6 +75,7 @@ namespace GalberaMWServer
 
         public void Stop()
         {
+            listener.Stop();
             listener.Close();
             thread.Join();
         }
