@@ -1,5 +1,10 @@
+using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using GalberaMWServer;
 using Xunit;
 
 namespace MWStub.Tests
@@ -47,6 +52,36 @@ namespace MWStub.Tests
             Assert.True(done.Wait(10000));
             Assert.True(args.Cancelled);
             Assert.Equal("identify", args.UserState);
+        }
+
+        [Fact]
+        public void CallDroppedWhileAnsweredLeavesTheStandInRunning()
+        {
+            var server = new Uri("http://localhost:" + ServerFixture.FreePort() + "/");
+            var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(SoapHost).Assembly.CodeBase).LocalPath + "\" " + server) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var standIn = Process.Start(start))
+            {
+                try
+                {
+                    standIn.StandardOutput.ReadLine();
+                    using (var connection = new TcpClient(server.Host, server.Port))
+                    {
+                        var request = Encoding.ASCII.GetBytes("POST / HTTP/1.1\r\nHost: " + server.Authority + "\r\nContent-Type: text/xml\r\nContent-Length: 100\r\n\r\n<soap:Envelope");
+                        connection.GetStream().Write(request, 0, request.Length);
+                        Thread.Sleep(500);
+                        connection.LingerState = new LingerOption(true, 0);
+                        connection.Client.Close();
+                    }
+                    Thread.Sleep(500);
+
+                    Assert.Equal(2, new GalberaMW(server.ToString()).GALBERAGetVCIType());
+                }
+                finally
+                {
+                    if (!standIn.HasExited)
+                        standIn.Kill();
+                }
+            }
         }
     }
 }

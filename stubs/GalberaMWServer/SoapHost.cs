@@ -3,6 +3,7 @@
 // each operation's members through the framework's XmlSerializer.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -127,7 +128,14 @@ namespace GalberaMWServer
             {
                 fault = (e is TargetInvocationException ? e.InnerException : e).Message;
             }
-            Write(context.Response, operation, values, fault);
+            try
+            {
+                Write(context.Response, operation, values, fault);
+            }
+            catch (IOException)
+            {
+                context.Response.Abort();
+            }
         }
 
         static void Write(HttpListenerResponse response, Operation operation, object[] values, string fault)
