@@ -270,7 +270,7 @@ namespace GalberaMWServer
 
         public GALBERAResult GALBERACommand(string family, string variant, string lc, string taInput, int ss)
         {
-            var error = NotOpen(family, variant, out var ecu);
+            var error = NotOpen(family, variant, out _);
             if (error != null)
                 return Result(Failed, error);
             commands[taInput] = lc + " running on " + variant + " for " + ss + " s";
@@ -279,7 +279,7 @@ namespace GalberaMWServer
 
         public GALBERAResult GALBERACommandStop(string family, string variant, string lc, string taInput, int ss)
         {
-            var error = NotOpen(family, variant, out var ecu);
+            var error = NotOpen(family, variant, out _);
             if (error == null && !commands.Remove(taInput))
                 error = "no command for " + taInput;
             return error != null ? Result(Failed, error) : Result(0, lc + " stopped");
@@ -304,13 +304,13 @@ namespace GalberaMWServer
 
         public GALBERAResult ExecuteJob(string family, string variant, string jobname)
         {
-            var error = NotOpen(family, variant, out var ecu);
+            var error = NotOpen(family, variant, out _);
             return error != null ? Result(Failed, error) : Result(0, "job " + jobname + " ran on " + family + "/" + variant);
         }
 
         public GALBERAHexaResult GALBERAHexa(string family, string variant, string reqType)
         {
-            var error = NotOpen(family, variant, out var ecu);
+            var error = NotOpen(family, variant, out _);
             if (error != null)
                 return new GALBERAHexaResult { galberaResult = Failed, desc = error, hexExpList = new GALBERAHexExpResult[0] };
             var bytes = Enumerable.Range(0, (reqType.Length + 1) / 2).Select(i => Convert.ToByte(reqType.Substring(2 * i, 2), 16)).ToArray();
@@ -366,7 +366,7 @@ namespace GalberaMWServer
 
         GALBERAResult Hold(ref bool held, bool take, string family, string variant, string what)
         {
-            var error = NotOpen(family, variant, out var ecu) ?? (held == take ? what + (take ? " is already held" : " is not held") : null);
+            var error = NotOpen(family, variant, out _) ?? (held == take ? what + (take ? " is already held" : " is not held") : null);
             if (error != null)
                 return Result(Failed, error);
             held = take;
@@ -395,7 +395,7 @@ namespace GalberaMWServer
 
         public GALBERAResult SAICDSECUDownload(string family, string variant, string files)
         {
-            var error = NotOpen(family, variant, out var ecu);
+            var error = NotOpen(family, variant, out _);
             if (error != null)
                 return Result(Failed, error);
             downloadEcu = family + "/" + variant;
@@ -449,7 +449,7 @@ namespace GalberaMWServer
 
         public GALBERAResult GALBERAImmoSync(GALBERAImmoSyncConf immoConf)
         {
-            var error = NotOpen(immoConf.family, immoConf.variant, out var ecu);
+            var error = NotOpen(immoConf.family, immoConf.variant, out _);
             if (error == null && immoConf.pinCode != VehiclePin)
                 error = "wrong PIN code";
             return error != null ? Result(Failed, error) : Result(0, "immobiliser synchronised on " + immoConf.variant);
